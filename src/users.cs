@@ -387,11 +387,9 @@ public class users : MonoBehaviour {
 				
 		// A new Random is seeded from the clock on each call, so two presses very close together
 		// can pick the same user.
-		System.Random obj = new System.Random();
-		
 		// Next(n) returns 0..n-1, so the index is always valid for the current list size. The same
 		// user may come up twice in a row.
-		count = obj.Next(rolodex.Count);
+		count = new System.Random().Next(rolodex.Count);
 		
 		// Update rewrites these same fields every frame, so this copy only matters for the frame
 		// in which the button is pressed.
